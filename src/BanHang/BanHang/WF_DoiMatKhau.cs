@@ -96,7 +96,8 @@ namespace BanHang
 
         private void DoiMatKhau_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
     }
 }

@@ -38,7 +38,8 @@ namespace BanHang
 
         private void WF_LichSuNhap_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void bntTroLai_Click(object sender, EventArgs e)

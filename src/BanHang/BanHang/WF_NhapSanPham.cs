@@ -545,7 +545,8 @@ namespace BanHang
         #region Form Closing
         private void NhapSanPham_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
         private void timer1_Tick(object sender, EventArgs e)
         {

@@ -1,0 +1,11 @@
+using System;
+
+namespace BanHang
+{
+    public class ThongTinTaiKhoan
+    {
+        public string TenTK { get; set; }
+        public string TK { get; set; }
+        public string MK { get; set; }
+    }
+}
