@@ -25,7 +25,7 @@ namespace BanHang
             Directory.CreateDirectory(directorypath2);
             if (!File.Exists(path))
             {
-                File.Copy(Path.Combine(Application.StartupPath, "Information_of_Account.txt"), path);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Information_of_Account.txt"), path);
             }
             string[] files = { directorypath1 + @"\Information_of_Products.txt",
                                directorypath2 + @"\History_Import_New_Products.txt",
