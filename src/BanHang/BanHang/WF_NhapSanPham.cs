@@ -295,7 +295,6 @@ namespace BanHang
                     {
                         lvBill.Items[i].Text = (i + 1).ToString();
                     }
-                }
                 try
                 {
                     //Hiển thị ds thông tin mặt hàng ở textbox
@@ -328,6 +327,7 @@ namespace BanHang
                 tbPrice.ResetText();
                 tbAmount_of_Product.ResetText();
                 cbbName_Product.ResetText();
+                }
             }
             else if(cbbName_Product.Text != "" && !cbbName_Product.Items.Contains(cbbName_Product.Text))
             {
