@@ -75,6 +75,20 @@ namespace BanHang.Tests
             Bam(dangNhap, "bntLogin");
         }
 
+        protected static WF_NhapSanPham MoSanPham()
+        {
+            DangNhap(MoChuongTrinh(), "nhanvien", "123456");
+            Bam(DangMo<WF_GiaoDien>(), "bntProduct_Information");
+            return DangMo<WF_NhapSanPham>();
+        }
+
+        protected static void Nhap(Form nhapSanPham, string ten, string soLuong, string donGia)
+        {
+            Tim<ComboBox>(nhapSanPham, "cbbName_Product").Text = ten;
+            Tim<TextBox>(nhapSanPham, "tbAmount_of_Product").Text = soLuong;
+            Tim<TextBox>(nhapSanPham, "tbPrice").Text = donGia;
+        }
+
         public void Dispose()
         {
             timer.Dispose();

@@ -12,11 +12,9 @@ namespace BanHang.Tests
 
         public NhapSanPhamTests()
         {
-            Đăng_nhập dangNhap = MoChuongTrinh();
+            Directory.CreateDirectory(Đăng_nhập.directorypath1);
             File.WriteAllText(FileSanPham, "SUA-20-7000\nBANH MI-1500-12000\n");
-            DangNhap(dangNhap, "nhanvien", "123456");
-            Bam(DangMo<WF_GiaoDien>(), "bntProduct_Information");
-            nhapSanPham = DangMo<WF_NhapSanPham>();
+            nhapSanPham = MoSanPham();
         }
 
         string[][] DanhSach()
@@ -28,13 +26,6 @@ namespace BanHang.Tests
         string[] TenTrongHop()
         {
             return Tim<ComboBox>(nhapSanPham, "cbbName_Product").Items.Cast<string>().ToArray();
-        }
-
-        void Nhap(string ten, string soLuong, string donGia)
-        {
-            Tim<ComboBox>(nhapSanPham, "cbbName_Product").Text = ten;
-            Tim<TextBox>(nhapSanPham, "tbAmount_of_Product").Text = soLuong;
-            Tim<TextBox>(nhapSanPham, "tbPrice").Text = donGia;
         }
 
         static string LichSu(string ten)
@@ -62,12 +53,12 @@ namespace BanHang.Tests
         [Fact]
         public void Them_SanPhamMoi_VaoDanhSachFileVaLichSu()
         {
-            Nhap("keo", "10", "");
+            Nhap(nhapSanPham, "keo", "10", "");
             Bam(nhapSanPham, "bntAdd_Product");
             Assert.Equal(new[] { "Thiếu dữ liệu!!" }, ThongBao);
             Assert.DoesNotContain("KEO", DocFile(FileSanPham));
 
-            Nhap("keo", "10", "2500");
+            Nhap(nhapSanPham, "keo", "10", "2500");
             Bam(nhapSanPham, "bntAdd_Product");
 
             Assert.Contains(new[] { "2", "KEO", "10", "2,500" }, DanhSach());
@@ -79,7 +70,7 @@ namespace BanHang.Tests
         [Fact]
         public void Them_SoLuongChoSanPhamDaCo()
         {
-            Nhap("SUA", "5", "");
+            Nhap(nhapSanPham, "SUA", "5", "");
             Bam(nhapSanPham, "bntAdd_Product");
 
             Assert.Contains(new[] { "2", "SUA", "25", "7,000" }, DanhSach());
@@ -90,11 +81,11 @@ namespace BanHang.Tests
         [Fact]
         public void Sua_SoLuongVaDonGia_GhiHaiDongLichSu()
         {
-            Nhap("KEM", "1", "1");
+            Nhap(nhapSanPham, "KEM", "1", "1");
             Bam(nhapSanPham, "bntChange_Information");
             Assert.Equal(new[] { "Sản phẩm này không có thông tin không thể sửa!!" }, ThongBao);
 
-            Nhap("SUA", "30", "8000");
+            Nhap(nhapSanPham, "SUA", "30", "8000");
             Bam(nhapSanPham, "bntChange_Information");
 
             string[] sua = DanhSach()[1];
@@ -107,12 +98,12 @@ namespace BanHang.Tests
         [Fact]
         public void Xoa_SanPham_TraLoiKhongThiKhongDoiGi()
         {
-            Nhap("KEM", "", "");
+            Nhap(nhapSanPham, "KEM", "", "");
             Bam(nhapSanPham, "bntRemove_Product");
             Assert.Equal(new[] { "Sản phẩm này không có thông tin không thể xóa!!" }, ThongBao);
 
             TraLoi = DialogResult.No;
-            Nhap("SUA", "", "");
+            Nhap(nhapSanPham, "SUA", "", "");
             Bam(nhapSanPham, "bntRemove_Product");
             Assert.Equal(2, DanhSach().Length);
             Assert.Contains("SUA", TenTrongHop());
@@ -120,7 +111,7 @@ namespace BanHang.Tests
             Assert.Equal("", LichSu("History_Remove_Products.txt"));
 
             TraLoi = DialogResult.Yes;
-            Nhap("SUA", "", "");
+            Nhap(nhapSanPham, "SUA", "", "");
             Bam(nhapSanPham, "bntRemove_Product");
             Assert.Equal(new[] { new[] { "1", "BANH MI", "1,500", "12,000" } }, DanhSach());
             Assert.DoesNotContain("SUA", TenTrongHop());
