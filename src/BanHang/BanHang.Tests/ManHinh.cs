@@ -96,6 +96,7 @@ namespace BanHang.Tests
             {
                 f.Dispose();
             }
+            // takes off the queue what a test's Application.Exit() left there for the next test
             Application.DoEvents();
             Environment.CurrentDirectory = thuMucCu;
             Directory.Delete(thuMuc, true);
