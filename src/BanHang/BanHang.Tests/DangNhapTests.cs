@@ -10,7 +10,7 @@ namespace BanHang.Tests
         public void NhanVien_DangNhap_MoTrangChu()
         {
             Đăng_nhập dangNhap = MoChuongTrinh();
-            Assert.Equal("", DocFile(Đăng_nhập.directorypath1 + @"\Information_of_Products.txt"));
+            Assert.Equal("", File.ReadAllText(Đăng_nhập.directorypath1 + @"\Information_of_Products.txt"));
             Assert.True(File.Exists(Đăng_nhập.directorypath2 + @"\History_Remove_Products.txt"));
 
             DangNhap(dangNhap, "nhanvien", "123456");

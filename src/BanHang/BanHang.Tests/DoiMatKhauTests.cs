@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,7 +26,7 @@ namespace BanHang.Tests
             DangNhap(DangMo<Đăng_nhập>(), "nhanvien", "abcdef");
 
             Assert.Equal(new[] { "Thay đổi mật khẩu thành công!!" }, ThongBao);
-            Assert.Contains("Nhân Viên Bán Hàng-nhanvien-abcdef", DocFile(Đăng_nhập.directorypath1 + @"\Information_of_Account.txt"));
+            Assert.Contains("Nhân Viên Bán Hàng-nhanvien-abcdef", File.ReadAllText(Đăng_nhập.directorypath1 + @"\Information_of_Account.txt"));
             Assert.NotNull(DangMo<WF_GiaoDien>());
         }
 
@@ -43,7 +44,7 @@ namespace BanHang.Tests
 
             Assert.Equal(new[] { "Thiếu dữ liệu!!", "Sai tên đăng nhập!!", "Mật khẩu không đúng!!",
                                  "Mật khẩu mới không được trùng với cái cũ!!", "Nhập lại mật khẩu không chính xác!!" }, ThongBao);
-            Assert.Contains("Nhân Viên Bán Hàng-nhanvien-123456", DocFile(Đăng_nhập.directorypath1 + @"\Information_of_Account.txt"));
+            Assert.Contains("Nhân Viên Bán Hàng-nhanvien-123456", File.ReadAllText(Đăng_nhập.directorypath1 + @"\Information_of_Account.txt"));
         }
     }
 }

@@ -56,11 +56,6 @@ namespace BanHang.Tests
             return Application.OpenForms.OfType<T>().Single(f => f.Visible);
         }
 
-        protected static string DocFile(string path)
-        {
-            return File.ReadAllText(path);
-        }
-
         protected static Đăng_nhập MoChuongTrinh()
         {
             Đăng_nhập dangNhap = new Đăng_nhập();

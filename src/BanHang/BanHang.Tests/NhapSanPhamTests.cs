@@ -30,7 +30,7 @@ namespace BanHang.Tests
 
         static string LichSu(string ten)
         {
-            return DocFile(Đăng_nhập.directorypath2 + @"\" + ten);
+            return File.ReadAllText(Đăng_nhập.directorypath2 + @"\" + ten);
         }
 
         [Fact]
@@ -56,14 +56,14 @@ namespace BanHang.Tests
             Nhap(nhapSanPham, "keo", "10", "");
             Bam(nhapSanPham, "bntAdd_Product");
             Assert.Equal(new[] { "Thiếu dữ liệu!!" }, ThongBao);
-            Assert.DoesNotContain("KEO", DocFile(FileSanPham));
+            Assert.DoesNotContain("KEO", File.ReadAllText(FileSanPham));
 
             Nhap(nhapSanPham, "keo", "10", "2500");
             Bam(nhapSanPham, "bntAdd_Product");
 
             Assert.Contains(new[] { "2", "KEO", "10", "2,500" }, DanhSach());
             Assert.Contains("KEO", TenTrongHop());
-            Assert.Contains("KEO-10-2500", DocFile(FileSanPham));
+            Assert.Contains("KEO-10-2500", File.ReadAllText(FileSanPham));
             Assert.Contains("-Nhân Viên Bán Hàng-KEO-10-2500", LichSu("History_Import_New_Products.txt"));
         }
 
@@ -74,7 +74,7 @@ namespace BanHang.Tests
             Bam(nhapSanPham, "bntAdd_Product");
 
             Assert.Contains(new[] { "2", "SUA", "25", "7,000" }, DanhSach());
-            Assert.Contains("SUA-25-7000", DocFile(FileSanPham));
+            Assert.Contains("SUA-25-7000", File.ReadAllText(FileSanPham));
             Assert.Contains("-Nhân Viên Bán Hàng-SUA-25", LichSu("History_Import_Amount_of_Products.txt"));
         }
 
@@ -90,7 +90,7 @@ namespace BanHang.Tests
 
             string[] sua = DanhSach()[1];
             Assert.Equal(new[] { "SUA", "30", "8000" }, new[] { sua[1], sua[2], sua[3].Replace(",", "") });
-            Assert.Contains("SUA-30-8000", DocFile(FileSanPham));
+            Assert.Contains("SUA-30-8000", File.ReadAllText(FileSanPham));
             Assert.Contains("-Nhân Viên Bán Hàng-SUA-30", LichSu("History_Change_Amount_of_Products.txt"));
             Assert.Contains("-Nhân Viên Bán Hàng-SUA-8000", LichSu("History_Change_Price.txt"));
         }
@@ -107,7 +107,7 @@ namespace BanHang.Tests
             Bam(nhapSanPham, "bntRemove_Product");
             Assert.Equal(2, DanhSach().Length);
             Assert.Contains("SUA", TenTrongHop());
-            Assert.Contains("SUA-20-7000", DocFile(FileSanPham));
+            Assert.Contains("SUA-20-7000", File.ReadAllText(FileSanPham));
             Assert.Equal("", LichSu("History_Remove_Products.txt"));
 
             TraLoi = DialogResult.Yes;
@@ -115,7 +115,7 @@ namespace BanHang.Tests
             Bam(nhapSanPham, "bntRemove_Product");
             Assert.Equal(new[] { new[] { "1", "BANH MI", "1,500", "12,000" } }, DanhSach());
             Assert.DoesNotContain("SUA", TenTrongHop());
-            Assert.DoesNotContain("SUA", DocFile(FileSanPham));
+            Assert.DoesNotContain("SUA", File.ReadAllText(FileSanPham));
             Assert.Contains("-Nhân Viên Bán Hàng-SUA-20-7000", LichSu("History_Remove_Products.txt"));
         }
     }
