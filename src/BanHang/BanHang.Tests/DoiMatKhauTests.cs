@@ -21,12 +21,12 @@ namespace BanHang.Tests
             Bam(MoChuongTrinh(), "bntChange_Password");
             WF_DoiMatKhau doiMatKhau = DangMo<WF_DoiMatKhau>();
 
-            DoiMatKhau(doiMatKhau, "nhanvien", "123456", "abcdef", "abcdef");
+            DoiMatKhau(doiMatKhau, "nhanvien", "123456", "abc-def", "abc-def");
             Bam(doiMatKhau, "bntReturn");
-            DangNhap(DangMo<Đăng_nhập>(), "nhanvien", "abcdef");
+            DangNhap(DangMo<Đăng_nhập>(), "nhanvien", "abc-def");
 
             Assert.Equal(new[] { "Thay đổi mật khẩu thành công!!" }, ThongBao);
-            Assert.Contains("Nhân Viên Bán Hàng-nhanvien-abcdef", File.ReadAllText(Đăng_nhập.directorypath1 + @"\Information_of_Account.txt"));
+            Assert.Contains("Nhân Viên Bán Hàng-nhanvien-abc-def", File.ReadAllText(Đăng_nhập.directorypath1 + @"\Information_of_Account.txt"));
             Assert.NotNull(DangMo<WF_GiaoDien>());
         }
 

@@ -23,13 +23,13 @@ namespace BanHang.Tests
         public void Xem_MoiLoaiThayDoiTrenTabCuaNo()
         {
             WF_NhapSanPham nhapSanPham = MoSanPham();
-            Nhap(nhapSanPham, "KEO", "10", "2500");
+            Nhap(nhapSanPham, "KEO-DEO", "10", "2500");
             Bam(nhapSanPham, "bntAdd_Product");
-            Nhap(nhapSanPham, "KEO", "5", "");
+            Nhap(nhapSanPham, "KEO-DEO", "5", "");
             Bam(nhapSanPham, "bntAdd_Product");
-            Nhap(nhapSanPham, "KEO", "7", "3000");
+            Nhap(nhapSanPham, "KEO-DEO", "7", "3000");
             Bam(nhapSanPham, "bntChange_Information");
-            Nhap(nhapSanPham, "KEO", "", "");
+            Nhap(nhapSanPham, "KEO-DEO", "", "");
             Bam(nhapSanPham, "bntRemove_Product");
             Bam(nhapSanPham, "bntAccount_Logout");
 
@@ -41,11 +41,11 @@ namespace BanHang.Tests
             tab.SelectedIndex = 3;
             tab.SelectedIndex = 4;
 
-            Assert.Matches("^.+: Nhân Viên Bán Hàng thêm sản phẩm: KEO với số lượng là 10 và đơn giá là 2500$", Dong(lichSu, "libAdd_New_Product").Single());
-            Assert.Matches("^.+: Nhân Viên Bán Hàng thêm số lượng cho sản phẩm: KEO, số lượng sau khi thêm là 15$", Dong(lichSu, "libAdd_Amount").Single());
-            Assert.Matches("^.+: Nhân Viên Bán Hàng thay đổi đơn giá của sản phẩm: KEO thành 3000$", Dong(lichSu, "libChange_Price").Single());
-            Assert.Matches("^.+: Nhân Viên Bán Hàng thay đổi số lượng của sản phẩm: KEO thành 7$", Dong(lichSu, "libChange_Amount").Single());
-            Assert.Matches("^.+: Nhân Viên Bán Hàng xóa sản phẩm: KEO với số lượng là 7 và đơn giá là 3000$", Dong(lichSu, "libRemove_SanPham").Single());
+            Assert.Matches("^.+: Nhân Viên Bán Hàng thêm sản phẩm: KEO-DEO với số lượng là 10 và đơn giá là 2500$", Dong(lichSu, "libAdd_New_Product").Single());
+            Assert.Matches("^.+: Nhân Viên Bán Hàng thêm số lượng cho sản phẩm: KEO-DEO, số lượng sau khi thêm là 15$", Dong(lichSu, "libAdd_Amount").Single());
+            Assert.Matches("^.+: Nhân Viên Bán Hàng thay đổi đơn giá của sản phẩm: KEO-DEO thành 3000$", Dong(lichSu, "libChange_Price").Single());
+            Assert.Matches("^.+: Nhân Viên Bán Hàng thay đổi số lượng của sản phẩm: KEO-DEO thành 7$", Dong(lichSu, "libChange_Amount").Single());
+            Assert.Matches("^.+: Nhân Viên Bán Hàng xóa sản phẩm: KEO-DEO với số lượng là 7 và đơn giá là 3000$", Dong(lichSu, "libRemove_SanPham").Single());
         }
 
         [Fact]

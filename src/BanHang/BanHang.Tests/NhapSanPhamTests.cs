@@ -58,13 +58,18 @@ namespace BanHang.Tests
             Assert.Equal(new[] { "Thiếu dữ liệu!!" }, ThongBao);
             Assert.DoesNotContain("KEO", File.ReadAllText(FileSanPham));
 
-            Nhap(nhapSanPham, "keo", "10", "2500");
+            Nhap(nhapSanPham, "keo-deo", "10", "2500");
             Bam(nhapSanPham, "bntAdd_Product");
 
-            Assert.Contains(new[] { "2", "KEO", "10", "2,500" }, DanhSach());
-            Assert.Contains("KEO", TenTrongHop());
-            Assert.Contains("KEO-10-2500", File.ReadAllText(FileSanPham));
-            Assert.Contains("-Nhân Viên Bán Hàng-KEO-10-2500", LichSu("History_Import_New_Products.txt"));
+            Assert.Contains(new[] { "2", "KEO-DEO", "10", "2,500" }, DanhSach());
+            Assert.Contains("KEO-DEO", TenTrongHop());
+            Assert.Contains("KEO-DEO-10-2500", File.ReadAllText(FileSanPham));
+            Assert.Contains("-Nhân Viên Bán Hàng-KEO-DEO-10-2500", LichSu("History_Import_New_Products.txt"));
+
+            Bam(nhapSanPham, "bntHomePage");
+            Bam(DangMo<WF_GiaoDien>(), "bntProduct_Information");
+            nhapSanPham = DangMo<WF_NhapSanPham>();
+            Assert.Contains(new[] { "2", "KEO-DEO", "10", "2,500" }, DanhSach());
         }
 
         [Fact]

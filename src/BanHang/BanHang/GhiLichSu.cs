@@ -116,9 +116,9 @@ namespace BanHang
                     LichSu_ThemSanPhamMoi SP = new LichSu_ThemSanPhamMoi();
                     SP.Time = tt[0];
                     SP.NameNV = tt[1];
-                    SP.NameSP = tt[2];
-                    SP.SoLuongSp = uint.Parse(tt[3]);
-                    SP.DonGiaSp = uint.Parse(tt[4]);
+                    SP.NameSP = string.Join("-", tt, 2, tt.Length - 4);
+                    SP.SoLuongSp = uint.Parse(tt[tt.Length - 2]);
+                    SP.DonGiaSp = uint.Parse(tt[tt.Length - 1]);
                     lichSu.Add(SP);
                     info = sr.ReadLine();
                 }
@@ -144,8 +144,8 @@ namespace BanHang
                     LichSu_ThemSoLuongSanPham SP = new LichSu_ThemSoLuongSanPham();
                     SP.Time = tt[0];
                     SP.NameNV = tt[1];
-                    SP.NameSP = tt[2];
-                    SP.SoLuongSp = uint.Parse(tt[3]);
+                    SP.NameSP = string.Join("-", tt, 2, tt.Length - 3);
+                    SP.SoLuongSp = uint.Parse(tt[tt.Length - 1]);
                     lichSu.Add(SP);
                     info = sr.ReadLine();
                 }
@@ -171,8 +171,8 @@ namespace BanHang
                     LichSu_ThayDoiSoLuong SP = new LichSu_ThayDoiSoLuong();
                     SP.Time = tt[0];
                     SP.NameNV = tt[1];
-                    SP.NameSP = tt[2];
-                    SP.SoLuongSp = uint.Parse(tt[3]);
+                    SP.NameSP = string.Join("-", tt, 2, tt.Length - 3);
+                    SP.SoLuongSp = uint.Parse(tt[tt.Length - 1]);
                     lichSu.Add(SP);
                     info = sr.ReadLine();
                 }
@@ -198,8 +198,8 @@ namespace BanHang
                     LichSu_ThayDoiDonGiaSanPham SP = new LichSu_ThayDoiDonGiaSanPham();
                     SP.Time = tt[0];
                     SP.NameNV = tt[1];
-                    SP.NameSP = tt[2];
-                    SP.DonGiaSp = uint.Parse(tt[3]);
+                    SP.NameSP = string.Join("-", tt, 2, tt.Length - 3);
+                    SP.DonGiaSp = uint.Parse(tt[tt.Length - 1]);
                     lichSu.Add(SP);
                     info = sr.ReadLine();
                 }
@@ -225,9 +225,9 @@ namespace BanHang
                     LichSu_XoaSanPham SP = new LichSu_XoaSanPham();
                     SP.Time = tt[0];
                     SP.NameNV = tt[1];
-                    SP.NameSP = tt[2];
-                    SP.SoLuongSp = uint.Parse(tt[3]);
-                    SP.DonGiaSp = uint.Parse(tt[4]);
+                    SP.NameSP = string.Join("-", tt, 2, tt.Length - 4);
+                    SP.SoLuongSp = uint.Parse(tt[tt.Length - 2]);
+                    SP.DonGiaSp = uint.Parse(tt[tt.Length - 1]);
                     lichSu.Add(SP);
                     info = sr.ReadLine();
                 }

@@ -37,9 +37,9 @@ namespace BanHang
                 {
                     string[] tt = info.Split('-');
                     ThongTinSanPham SP = new ThongTinSanPham(); 
-                    SP.TenSP = tt[0];
-                    SP.SoLuongSP = uint.Parse(tt[1]);
-                    SP.DonGiaSP = uint.Parse(tt[2]);
+                    SP.TenSP = string.Join("-", tt, 0, tt.Length - 2);
+                    SP.SoLuongSP = uint.Parse(tt[tt.Length - 2]);
+                    SP.DonGiaSP = uint.Parse(tt[tt.Length - 1]);
                     TTSP.Add(SP);
                     info = sr.ReadLine();
                 }

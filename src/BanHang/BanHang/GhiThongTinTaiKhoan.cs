@@ -35,7 +35,7 @@ namespace BanHang
                 string info = sr.ReadLine();
                 while (info != null)
                 {
-                    string[] tt = info.Split('-');
+                    string[] tt = info.Split(new char[] { '-' }, 3);
                     ThongTinTaiKhoan TK = new ThongTinTaiKhoan(); 
                     TK.TenTK = tt[0];
                     TK.TK = tt[1];
