@@ -81,6 +81,11 @@ namespace BanHang.Tests
             Assert.Contains(new[] { "2", "SUA", "25", "7,000" }, DanhSach());
             Assert.Contains("SUA-25-7000", File.ReadAllText(FileSanPham));
             Assert.Contains("-Nhân Viên Bán Hàng-SUA-25", LichSu("History_Import_Amount_of_Products.txt"));
+
+            Tim<ListView>(nhapSanPham, "lvBill").Items[0].Selected = true;
+            Bam(nhapSanPham, "bntAdd_Product");
+            Assert.Contains(new[] { "1", "BANH MI", "3,000", "12,000" }, DanhSach());
+            Assert.Contains("BANH MI-3000-12000", File.ReadAllText(FileSanPham));
         }
 
         [Fact]

@@ -82,7 +82,7 @@ namespace BanHang
                                 if (cbbName_Product.Text.ToUpper() == newSP.TenSP.ToUpper()) 
                                 {
                                     //Thêm sp vào thông tin sp
-                                    newSP.SoLuongSP += UInt32.Parse(tbAmount_of_Product.Text); 
+                                    newSP.SoLuongSP += Change_Number2(tbAmount_of_Product.Text); 
 
                                     //Ghi LS Nhập
                                     GhiLichSuNhap_ThemSoLuong(newSP.TenSP, newSP.SoLuongSP ,newSP.DonGiaSP);
@@ -104,7 +104,7 @@ namespace BanHang
                             ListViewItem temp = lvBill.Items[i];
                             if (temp.SubItems[1].Text.ToUpper() == cbbName_Product.Text.ToUpper())
                             {
-                                temp.SubItems[2].Text = Change_Number1(((ulong.Parse(tbAmount_of_Product.Text) + Change_Number2(temp.SubItems[2].Text))));
+                                temp.SubItems[2].Text = Change_Number1(((Change_Number2(tbAmount_of_Product.Text) + Change_Number2(temp.SubItems[2].Text))));
                                 break;
                             }                            
                         }
