@@ -185,7 +185,7 @@ namespace BanHang
             }
         }
 
-        public static List<LichSu_ThayDoiDonGiaSanPham> HienTHiLichSu_ThayDoiDonGiaSanPham(string path)
+        public static List<LichSu_ThayDoiDonGiaSanPham> HienThiLichSu_ThayDoiDonGiaSanPham(string path)
         {
             List<LichSu_ThayDoiDonGiaSanPham> lichSu = new List<LichSu_ThayDoiDonGiaSanPham>();
             try

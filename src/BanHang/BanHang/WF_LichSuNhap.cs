@@ -95,7 +95,7 @@ namespace BanHang
                     LSThayDoiDonGiaSanPham.Clear();
                     libChange_Price.Items.Clear();
 
-                    LSThayDoiDonGiaSanPham = GhiLichSu.HienTHiLichSu_ThayDoiDonGiaSanPham(DirectoryPath_changeprice);
+                    LSThayDoiDonGiaSanPham = GhiLichSu.HienThiLichSu_ThayDoiDonGiaSanPham(DirectoryPath_changeprice);
 
                     foreach (LichSu_ThayDoiDonGiaSanPham o in LSThayDoiDonGiaSanPham)
                     {
@@ -175,7 +175,7 @@ namespace BanHang
                     LSThayDoiDonGiaSanPham.Clear();
                     libChange_Price.Items.Clear();
 
-                    LSThayDoiDonGiaSanPham = GhiLichSu.HienTHiLichSu_ThayDoiDonGiaSanPham(DirectoryPath_changeprice);
+                    LSThayDoiDonGiaSanPham = GhiLichSu.HienThiLichSu_ThayDoiDonGiaSanPham(DirectoryPath_changeprice);
 
                     foreach (LichSu_ThayDoiDonGiaSanPham o in LSThayDoiDonGiaSanPham)
                     {

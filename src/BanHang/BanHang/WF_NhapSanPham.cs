@@ -422,11 +422,11 @@ namespace BanHang
         //--------------------Hàm chuyển chuỗi số có dấu phân cách thành số 
         private ulong Change_Number2(string so)
         {
-            string[] Splint_so = so.Split(',');
+            string[] Split_so = so.Split(',');
             so = "";
-            for (int i = 0; i < Splint_so.Length; i++)
+            for (int i = 0; i < Split_so.Length; i++)
             {
-                so += Splint_so[i];
+                so += Split_so[i];
             }
 
             return ulong.Parse(so);
