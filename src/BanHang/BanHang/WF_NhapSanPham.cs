@@ -104,7 +104,7 @@ namespace BanHang
                             ListViewItem temp = lvBill.Items[i];
                             if (temp.SubItems[1].Text.ToUpper() == cbbName_Product.Text.ToUpper())
                             {
-                                temp.SubItems[2].Text = Change_Number1(((Change_Number2(tbAmount_of_Product.Text) + Change_Number2(temp.SubItems[2].Text))));
+                                temp.SubItems[2].Text = Change_Number1(Change_Number2(tbAmount_of_Product.Text) + Change_Number2(temp.SubItems[2].Text));
                                 break;
                             }                            
                         }
@@ -250,7 +250,7 @@ namespace BanHang
                             ListViewItem temp = lvBill.Items[i];
                             if (temp.SubItems[1].Text == cbbName_Product.Text)
                             {
-                                temp.SubItems[2].Text = Change_Number1(Change_Number2(tbAmount_of_Product.Text)).ToString();
+                                temp.SubItems[2].Text = Change_Number1(Change_Number2(tbAmount_of_Product.Text));
                                 temp.SubItems[3].Text = tbPrice.Text;
                                 break;
                             }
@@ -513,8 +513,8 @@ namespace BanHang
 
                 ListViewItem LViewItem = new ListViewItem(i.ToString());
                 LViewItem.SubItems.Add(sp.TenSP.ToUpper());
-                LViewItem.SubItems.Add(Change_Number1(sp.SoLuongSP).ToString());
-                LViewItem.SubItems.Add(Change_Number1(sp.DonGiaSP).ToString());
+                LViewItem.SubItems.Add(Change_Number1(sp.SoLuongSP));
+                LViewItem.SubItems.Add(Change_Number1(sp.DonGiaSP));
                 lvBill.Items.Add(LViewItem);
             }
         }
