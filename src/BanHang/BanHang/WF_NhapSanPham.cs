@@ -295,38 +295,38 @@ namespace BanHang
                     {
                         lvBill.Items[i].Text = (i + 1).ToString();
                     }
-                try
-                {
-                    //Hiển thị ds thông tin mặt hàng ở textbox
-                    TTSanPham = GhiThongTinSanPham.HienThiThongTinSanPham(path1);
-
-                    //Xóa 1 sản phẩm ở ds mặt hàng 
-                    foreach (ThongTinSanPham sp in TTSanPham)
+                    try
                     {
-                        //Chuyển về upper case trước khi xóa để đọc được hết các sản phẩm ds thông tin sp
-                        if (sp.TenSP.ToUpper() == cbbName_Product.Text.ToUpper())
+                        //Hiển thị ds thông tin mặt hàng ở textbox
+                        TTSanPham = GhiThongTinSanPham.HienThiThongTinSanPham(path1);
+
+                        //Xóa 1 sản phẩm ở ds mặt hàng 
+                        foreach (ThongTinSanPham sp in TTSanPham)
                         {
-                            GhiLichSuNhap_XoaSanPham(sp.TenSP, sp.SoLuongSP, sp.DonGiaSP);
+                            //Chuyển về upper case trước khi xóa để đọc được hết các sản phẩm ds thông tin sp
+                            if (sp.TenSP.ToUpper() == cbbName_Product.Text.ToUpper())
+                            {
+                                GhiLichSuNhap_XoaSanPham(sp.TenSP, sp.SoLuongSP, sp.DonGiaSP);
 
-                            TTSanPham.Remove(sp);
+                                TTSanPham.Remove(sp);
 
-                            break;
+                                break;
+                            }
                         }
+                        //Ghi danh sách mặt hàng mới vào thông tin sp
+                        GhiThongTinSanPham.NhapThongTinSanPham(TTSanPham, path1);
                     }
-                    //Ghi danh sách mặt hàng mới vào thông tin sp
-                    GhiThongTinSanPham.NhapThongTinSanPham(TTSanPham, path1);
-                }
-                catch (Exception ex)
-                {
-                    throw ex;
-                }  
+                    catch (Exception ex)
+                    {
+                        throw ex;
+                    }  
 
-                cbbName_Product.Items.Remove(cbbName_Product.Text);
-                SapXep();
+                    cbbName_Product.Items.Remove(cbbName_Product.Text);
+                    SapXep();
 
-                tbPrice.ResetText();
-                tbAmount_of_Product.ResetText();
-                cbbName_Product.ResetText();
+                    tbPrice.ResetText();
+                    tbAmount_of_Product.ResetText();
+                    cbbName_Product.ResetText();
                 }
             }
             else if(cbbName_Product.Text != "" && !cbbName_Product.Items.Contains(cbbName_Product.Text))
